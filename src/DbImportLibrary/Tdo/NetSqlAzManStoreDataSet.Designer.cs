@@ -4,10 +4,882 @@ namespace NetSqlAzMan.Tdo {
     
     
     public partial class NetSqlAzManStoreDataSet : global::System.Data.DataSet {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public NetSqlAzManStoreDataSet() {
+            this.DataSetName = "NetSqlAzManStoreDataSet";
+            ApplicationsDataTable tableApplications = new ApplicationsDataTable();
+            base.Tables.Add(tableApplications);
+            AuthorizationAttributesDataTable tableAuthorizationAttributes = new AuthorizationAttributesDataTable();
+            base.Tables.Add(tableAuthorizationAttributes);
+            AuthorizationsDataTable tableAuthorizations = new AuthorizationsDataTable();
+            base.Tables.Add(tableAuthorizations);
+            ItemsDataTable tableItems = new ItemsDataTable();
+            base.Tables.Add(tableItems);
+            ItemsHierarchyDataTable tableItemsHierarchy = new ItemsHierarchyDataTable();
+            base.Tables.Add(tableItemsHierarchy);
+            base.Tables.Add(new SettingsDataTable());
+            StoreGroupMembersDataTable tableStoreGroupMembers = new StoreGroupMembersDataTable();
+            base.Tables.Add(tableStoreGroupMembers);
+            StoreGroupsDataTable tableStoreGroups = new StoreGroupsDataTable();
+            base.Tables.Add(tableStoreGroups);
+            StoresDataTable tableStores = new StoresDataTable();
+            base.Tables.Add(tableStores);
+            base.Tables.Add(new ApplicationGroupMembersViewDataTable());
+            base.Tables.Add(new AuthorizationViewDataTable());
+            base.Tables.Add(new ItemsHierarchyViewDataTable());
+            this.Relations.Add(new global::System.Data.DataRelation("FK_Applications_Stores", tableStores.StoreIdColumn, tableApplications.StoreIdColumn, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_StoreGroups_Stores", tableStores.StoreIdColumn, tableStoreGroups.StoreIdColumn, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_StoreGroupMembers_StoreGroup", tableStoreGroups.StoreGroupIdColumn, tableStoreGroupMembers.StoreGroupIdColumn, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_Items_Applications", tableApplications.ApplicationIdColumn, tableItems.ApplicationIdColumn, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ItemsHierarchy_Items", tableItems.ItemIdColumn, tableItemsHierarchy.ItemIdColumn, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ItemsHierarchy_Items1", tableItems.ItemIdColumn, tableItemsHierarchy.MemberOfItemIdColumn, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_Authorizations_Items", tableItems.ItemIdColumn, tableAuthorizations.ItemIdColumn, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_AuthorizationAttributes_Authorizations", tableAuthorizations.AuthorizationIdColumn, tableAuthorizationAttributes.AuthorizationIdColumn, false));
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ApplicationsDataTable : global::System.Data.TypedTableBase<ApplicationsRow> {
+            
+            private global::System.Data.DataColumn columnApplicationId;
+            
+            private global::System.Data.DataColumn columnStoreId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApplicationsDataTable() {
+                this.TableName = "Applications";
+                this.columnApplicationId = new global::System.Data.DataColumn("ApplicationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplicationId);
+                this.columnStoreId = new global::System.Data.DataColumn("StoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreId);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplicationIdColumn {
+                get {
+                    return this.columnApplicationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreIdColumn {
+                get {
+                    return this.columnStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ApplicationsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ApplicationsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AuthorizationAttributesDataTable : global::System.Data.TypedTableBase<AuthorizationAttributesRow> {
+            
+            private global::System.Data.DataColumn columnAuthorizationId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AuthorizationAttributesDataTable() {
+                this.TableName = "AuthorizationAttributes";
+                this.columnAuthorizationId = new global::System.Data.DataColumn("AuthorizationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationId);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorizationIdColumn {
+                get {
+                    return this.columnAuthorizationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AuthorizationAttributesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AuthorizationAttributesRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AuthorizationsDataTable : global::System.Data.TypedTableBase<AuthorizationsRow> {
+            
+            private global::System.Data.DataColumn columnAuthorizationId;
+            
+            private global::System.Data.DataColumn columnItemId;
+            
+            private global::System.Data.DataColumn columnownerSid;
+            
+            private global::System.Data.DataColumn columnownerSidWhereDefined;
+            
+            private global::System.Data.DataColumn columnobjectSid;
+            
+            private global::System.Data.DataColumn columnobjectSidWhereDefined;
+            
+            private global::System.Data.DataColumn columnAuthorizationType;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnValidTo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AuthorizationsDataTable() {
+                this.TableName = "Authorizations";
+                this.columnAuthorizationId = new global::System.Data.DataColumn("AuthorizationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationId);
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnownerSid = new global::System.Data.DataColumn("ownerSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnownerSid);
+                this.columnownerSidWhereDefined = new global::System.Data.DataColumn("ownerSidWhereDefined", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnownerSidWhereDefined);
+                this.columnobjectSid = new global::System.Data.DataColumn("objectSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnobjectSid);
+                this.columnobjectSidWhereDefined = new global::System.Data.DataColumn("objectSidWhereDefined", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnobjectSidWhereDefined);
+                this.columnAuthorizationType = new global::System.Data.DataColumn("AuthorizationType", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationType);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidTo = new global::System.Data.DataColumn("ValidTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidTo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorizationIdColumn {
+                get {
+                    return this.columnAuthorizationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemIdColumn {
+                get {
+                    return this.columnItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ownerSidColumn {
+                get {
+                    return this.columnownerSid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ownerSidWhereDefinedColumn {
+                get {
+                    return this.columnownerSidWhereDefined;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn objectSidColumn {
+                get {
+                    return this.columnobjectSid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn objectSidWhereDefinedColumn {
+                get {
+                    return this.columnobjectSidWhereDefined;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorizationTypeColumn {
+                get {
+                    return this.columnAuthorizationType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidToColumn {
+                get {
+                    return this.columnValidTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AuthorizationsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AuthorizationsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ItemsDataTable : global::System.Data.TypedTableBase<ItemsRow> {
+            
+            private global::System.Data.DataColumn columnItemId;
+            
+            private global::System.Data.DataColumn columnApplicationId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ItemsDataTable() {
+                this.TableName = "Items";
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnApplicationId = new global::System.Data.DataColumn("ApplicationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplicationId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemIdColumn {
+                get {
+                    return this.columnItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplicationIdColumn {
+                get {
+                    return this.columnApplicationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ItemsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ItemsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ItemsHierarchyDataTable : global::System.Data.TypedTableBase<ItemsHierarchyRow> {
+            
+            private global::System.Data.DataColumn columnItemId;
+            
+            private global::System.Data.DataColumn columnMemberOfItemId;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ItemsHierarchyDataTable() {
+                this.TableName = "ItemsHierarchy";
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnMemberOfItemId = new global::System.Data.DataColumn("MemberOfItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberOfItemId);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemIdColumn {
+                get {
+                    return this.columnItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MemberOfItemIdColumn {
+                get {
+                    return this.columnMemberOfItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ItemsHierarchyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ItemsHierarchyRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SettingsDataTable : global::System.Data.TypedTableBase<SettingsRow> {
+            
+            private global::System.Data.DataColumn columnSettingName;
+            
+            private global::System.Data.DataColumn columnSettingValue;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SettingsDataTable() {
+                this.TableName = "Settings";
+                this.columnSettingName = new global::System.Data.DataColumn("SettingName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSettingName);
+                this.columnSettingValue = new global::System.Data.DataColumn("SettingValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSettingValue);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SettingNameColumn {
+                get {
+                    return this.columnSettingName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SettingValueColumn {
+                get {
+                    return this.columnSettingValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SettingsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SettingsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class StoreGroupMembersDataTable : global::System.Data.TypedTableBase<StoreGroupMembersRow> {
+            
+            private global::System.Data.DataColumn columnStoreGroupMemberId;
+            
+            private global::System.Data.DataColumn columnStoreGroupId;
+            
+            private global::System.Data.DataColumn columnObjectSid;
+            
+            private global::System.Data.DataColumn columnWhereDefined;
+            
+            private global::System.Data.DataColumn columnIsMember;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StoreGroupMembersDataTable() {
+                this.TableName = "StoreGroupMembers";
+                this.columnStoreGroupMemberId = new global::System.Data.DataColumn("StoreGroupMemberId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreGroupMemberId);
+                this.columnStoreGroupId = new global::System.Data.DataColumn("StoreGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreGroupId);
+                this.columnObjectSid = new global::System.Data.DataColumn("ObjectSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObjectSid);
+                this.columnWhereDefined = new global::System.Data.DataColumn("WhereDefined", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWhereDefined);
+                this.columnIsMember = new global::System.Data.DataColumn("IsMember", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsMember);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreGroupMemberIdColumn {
+                get {
+                    return this.columnStoreGroupMemberId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreGroupIdColumn {
+                get {
+                    return this.columnStoreGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObjectSidColumn {
+                get {
+                    return this.columnObjectSid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WhereDefinedColumn {
+                get {
+                    return this.columnWhereDefined;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsMemberColumn {
+                get {
+                    return this.columnIsMember;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new StoreGroupMembersRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(StoreGroupMembersRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class StoreGroupsDataTable : global::System.Data.TypedTableBase<StoreGroupsRow> {
+            
+            private global::System.Data.DataColumn columnStoreGroupId;
+            
+            private global::System.Data.DataColumn columnStoreId;
+            
+            private global::System.Data.DataColumn columnObjectSid;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnLDapQuery;
+            
+            private global::System.Data.DataColumn columnGroupType;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StoreGroupsDataTable() {
+                this.TableName = "StoreGroups";
+                this.columnStoreGroupId = new global::System.Data.DataColumn("StoreGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreGroupId);
+                this.columnStoreId = new global::System.Data.DataColumn("StoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreId);
+                this.columnObjectSid = new global::System.Data.DataColumn("ObjectSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObjectSid);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnLDapQuery = new global::System.Data.DataColumn("LDapQuery", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLDapQuery);
+                this.columnGroupType = new global::System.Data.DataColumn("GroupType", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGroupType);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreGroupIdColumn {
+                get {
+                    return this.columnStoreGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreIdColumn {
+                get {
+                    return this.columnStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObjectSidColumn {
+                get {
+                    return this.columnObjectSid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LDapQueryColumn {
+                get {
+                    return this.columnLDapQuery;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GroupTypeColumn {
+                get {
+                    return this.columnGroupType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new StoreGroupsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(StoreGroupsRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class StoresDataTable : global::System.Data.TypedTableBase<StoresRow> {
+            
+            private global::System.Data.DataColumn columnStoreId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public StoresDataTable() {
+                this.TableName = "Stores";
+                this.columnStoreId = new global::System.Data.DataColumn("StoreId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStoreId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoreIdColumn {
+                get {
+                    return this.columnStoreId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new StoresRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(StoresRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ApplicationGroupMembersViewDataTable : global::System.Data.TypedTableBase<ApplicationGroupMembersViewRow> {
+            
+            private global::System.Data.DataColumn columnApplicationGroupMemberId;
+            
+            private global::System.Data.DataColumn columnApplicationGroupId;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnObjectSid;
+            
+            private global::System.Data.DataColumn columnWhereDefined;
+            
+            private global::System.Data.DataColumn columnMemberType;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ApplicationGroupMembersViewDataTable() {
+                this.TableName = "ApplicationGroupMembersView";
+                this.columnApplicationGroupMemberId = new global::System.Data.DataColumn("ApplicationGroupMemberId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplicationGroupMemberId);
+                this.columnApplicationGroupId = new global::System.Data.DataColumn("ApplicationGroupId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplicationGroupId);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnObjectSid = new global::System.Data.DataColumn("ObjectSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObjectSid);
+                this.columnWhereDefined = new global::System.Data.DataColumn("WhereDefined", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWhereDefined);
+                this.columnMemberType = new global::System.Data.DataColumn("MemberType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberType);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplicationGroupMemberIdColumn {
+                get {
+                    return this.columnApplicationGroupMemberId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplicationGroupIdColumn {
+                get {
+                    return this.columnApplicationGroupId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObjectSidColumn {
+                get {
+                    return this.columnObjectSid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WhereDefinedColumn {
+                get {
+                    return this.columnWhereDefined;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MemberTypeColumn {
+                get {
+                    return this.columnMemberType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ApplicationGroupMembersViewRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ApplicationGroupMembersViewRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AuthorizationViewDataTable : global::System.Data.TypedTableBase<AuthorizationViewRow> {
+            
+            private global::System.Data.DataColumn columnAuthorizationId;
+            
+            private global::System.Data.DataColumn columnItemId;
+            
+            private global::System.Data.DataColumn columnOwner;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnobjectSid;
+            
+            private global::System.Data.DataColumn columnSidWhereDefined;
+            
+            private global::System.Data.DataColumn columnAuthorizationType;
+            
+            private global::System.Data.DataColumn columnValidFrom;
+            
+            private global::System.Data.DataColumn columnValidTo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AuthorizationViewDataTable() {
+                this.TableName = "AuthorizationView";
+                this.columnAuthorizationId = new global::System.Data.DataColumn("AuthorizationId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationId);
+                this.columnItemId = new global::System.Data.DataColumn("ItemId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemId);
+                this.columnOwner = new global::System.Data.DataColumn("Owner", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwner);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnName);
+                this.columnobjectSid = new global::System.Data.DataColumn("objectSid", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnobjectSid);
+                this.columnSidWhereDefined = new global::System.Data.DataColumn("SidWhereDefined", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSidWhereDefined);
+                this.columnAuthorizationType = new global::System.Data.DataColumn("AuthorizationType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuthorizationType);
+                this.columnValidFrom = new global::System.Data.DataColumn("ValidFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidFrom);
+                this.columnValidTo = new global::System.Data.DataColumn("ValidTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValidTo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorizationIdColumn {
+                get {
+                    return this.columnAuthorizationId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemIdColumn {
+                get {
+                    return this.columnItemId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerColumn {
+                get {
+                    return this.columnOwner;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameColumn {
+                get {
+                    return this.columnName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn objectSidColumn {
+                get {
+                    return this.columnobjectSid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SidWhereDefinedColumn {
+                get {
+                    return this.columnSidWhereDefined;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuthorizationTypeColumn {
+                get {
+                    return this.columnAuthorizationType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidFromColumn {
+                get {
+                    return this.columnValidFrom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidToColumn {
+                get {
+                    return this.columnValidTo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AuthorizationViewRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AuthorizationViewRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ItemsHierarchyViewDataTable : global::System.Data.TypedTableBase<ItemsHierarchyViewRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ItemsHierarchyViewDataTable() {
+                this.TableName = "ItemsHierarchyView";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ItemsHierarchyViewRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ItemsHierarchyViewRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ApplicationsRow : global::System.Data.DataRow {
+            
+            private ApplicationsDataTable tableApplications;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ApplicationsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableApplications = ((ApplicationsDataTable)(this.Table));
+            }
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class AuthorizationAttributesRow : global::System.Data.DataRow {
+            
+            private AuthorizationAttributesDataTable tableAuthorizationAttributes;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AuthorizationAttributesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAuthorizationAttributes = ((AuthorizationAttributesDataTable)(this.Table));
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AuthorizationsRow AuthorizationsRow {
                 get {
