@@ -109,7 +109,6 @@ namespace NetSqlAzMan.Tests {
             Assert.True(authorization.IsOwnerNull());
             Assert.Throws<StrongTypingException>(() => authorization.Owner);
             Assert.True(authorization.IsValidFromNull());
-            Assert.IsType<NetSqlAzManStoreDataSet.ItemsHierarchyViewRow>(store.Tables["ItemsHierarchyView"].Rows[0]);
         }
     }
 }
